@@ -60,8 +60,7 @@ namespace Soomla.Traceback.Integrations {
         public override string[] GetDependencies() {
             // The list mixes an iOS static library with an Android jar, despite the doc comment
             // saying iOS only; both paths are relative to the Assets folder.
-            string[] deps = { "Plugins/iOS/SoomlaTraceback/libAdMobTracebackIntegration.a", "Plugins/Android/SoomlaTraceback/libs/AdMobTracebackIntegration.jar" };
-            return deps;
+            return new string[] { "Plugins/iOS/SoomlaTraceback/libAdMobTracebackIntegration.a", "Plugins/Android/SoomlaTraceback/libs/AdMobTracebackIntegration.jar" };
         }
 
         public override string GetiOSClassName() {
